@@ -4,7 +4,6 @@ namespace Erp.UI.Proc.SchedulingProcess
     using System.Drawing;
     using System.Windows.Forms;
     using Ice.Lib.Framework;
-    using Ice.Lib.Controls;
     using Infragistics.Win.UltraWinDock;
    
     /// <summary>

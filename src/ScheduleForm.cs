@@ -2,9 +2,6 @@ using Ice.UI.FormFunctions;
 using Ice.Lib.Framework;
 using Ice.Lib.Report;
 using Ice.Common;
-using Ice.Lib.ExtendedProps;
-using Ice.Lib.Customization;
-using Ice.Lib.Dashboards;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,8 +13,6 @@ using System.Drawing.Printing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Shared;
 
 
 namespace Erp.UI.Proc.SchedulingProcess
@@ -637,6 +632,20 @@ namespace Erp.UI.Proc.SchedulingProcess
 		[STAThread]
 		public static void Main()
 		{
+			// What the host does to open this screen. Arguments give the keys of the task that the
+			// screen opens with: agentID schedNum taskNum, or company systemCode processID taskNum.
+			string[] args = Environment.GetCommandLineArgs();
+			Transaction trans = new Transaction(null);
+			ScheduleForm form = new ScheduleForm(trans);
+			if (args.Length == 4)
+			{
+				form.LaunchFormOpts = new ReportArgs { agentID = args[1], angetSchedNum = long.Parse(args[2]), agentTaskNum = int.Parse(args[3]) };
+			}
+			else if (args.Length == 5)
+			{
+				form.LaunchFormOpts = new ProcessArgs { processCompany = args[1], processSystemCode = args[2], processID = args[3], taskNum = int.Parse(args[4]) };
+			}
+			Application.Run(form);
 		}
 
         protected override void OnFormLoaded()

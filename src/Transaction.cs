@@ -4,14 +4,10 @@ using System.Text;
 using System.Windows.Forms;
 
 using Ice;
-using Ice.BO;
 using Ice.Lib;
-using Ice.Lib.DDF;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.PDF;
 using Ice.Lib.Exceptions;
-using Ice.Lib.ExtendedProps;
 
 using Erp.BO;
 using Erp.Adapters;

@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Ice.Lib.Framework;
-using Ice.Lib.Controls;
 using Ice.Lib.Searches;
 
 using Erp.Adapters;
 using Erp.BO;
-using Ice.Lib.ExtendedProps;
 using Ice;
 using Ice.UI;
 using Ice.Lib.Exceptions;
@@ -23,10 +21,8 @@ namespace Erp.UI.Proc.SchedulingProcess
     using System.Drawing;
     using System.Windows.Forms;
     using Ice.Lib.Framework;
-    using Ice.Lib.Controls;
     using Erp.Adapters;
     using Erp.BO;
-    using Ice.Lib.ExtendedProps;
 
     /// <summary>
     /// Tab listing the plants chosen for the run. Its controls reach Transaction only through
