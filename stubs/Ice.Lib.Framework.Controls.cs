@@ -404,9 +404,10 @@ namespace Ice.Lib.Framework
 
         private void DataSource_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemDeleted)
+            // Raised after the delete in progress has finished, when the rows have left the table.
+            if (e.ListChangedType == ListChangedType.ItemDeleted && IsHandleCreated)
             {
-                AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
+                BeginInvoke((Action)(() => AfterRowsDeleted?.Invoke(this, EventArgs.Empty)));
             }
         }
 

@@ -118,7 +118,15 @@ namespace Ice.Lib.Framework
         private void OnToolClick(string key)
         {
             // Ends the data entry in the focused control, so its value reaches the row first.
-            Validate();
+            Control focused = this;
+            while (focused.DataBindings.Count == 0 && focused is ContainerControl container && container.ActiveControl != null)
+            {
+                focused = container.ActiveControl;
+            }
+            foreach (Binding binding in focused.DataBindings)
+            {
+                binding.WriteValue();
+            }
             switch (key)
             {
                 case "NewTool":

@@ -194,7 +194,8 @@ namespace Ice.Lib.Framework
                 combo.DataSource = Erp.Adapters.AppServer.GetCodeList(combo.EpiTableName, combo.EpiFieldName);
             }
             string property = control is CheckBox ? "Checked" : control is EpiTextBox ? "Text" : "Value";
-            DataSourceUpdateMode mode = control is CheckBox || combo != null ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.OnValidation;
+            // Typed text reaches the row when the user leaves the box; a pick or a tick at once.
+            DataSourceUpdateMode mode = control is TextBoxBase ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged;
             control.DataBindings.Add(property, view.dataView, column, true, mode);
             control.Enter += (sender, e) => view.Column = column;
             if (!boundControls.ContainsKey(binding))

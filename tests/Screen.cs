@@ -51,6 +51,21 @@ namespace Tests
             get { return ((DataView)Get<DataGridView>("grdPlant").DataSource).Table; }
         }
 
+        /// <summary>Enters the text in the control and leaves it for the next.</summary>
+        public void Type(Control control, string text)
+        {
+            control.Focus();
+            control.Text = text;
+            Form.SelectNextControl(control, true, true, true, true);
+        }
+
+        public void ShowTab(string text)
+        {
+            TabControl tabs = (TabControl)Get<UserControl>("detailPanel1").Parent.Parent;
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(page => page.Text == text);
+            Application.DoEvents();
+        }
+
         /// <summary>Clicks the menu item or toolbar button of the tool.</summary>
         public void Click(string toolKey)
         {
