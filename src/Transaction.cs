@@ -364,6 +364,11 @@ namespace Erp.UI.Proc.SchedulingProcess
         protected override void adapterGetParamTaskDef()
         {
             adapter.GetParamTaskDef();
+            // Task parameters replace the row, so the plant grid is rebuilt as for agent parameters.
+            if (this.ReportParmsView.dataView.Count > 0)
+            {
+                this.loadParms();
+            }
         }
 
         protected override void adapterSaveProcessTask()

@@ -130,9 +130,13 @@ namespace Ice.UI.FormFunctions
                 {
                     if (form.ShowDialog(trans.EpiBaseForm) == DialogResult.OK)
                     {
-                        foreach (DataGridViewRow row in form.Grid.SelectedRows)
+                        // In the order of the list, not of the picking.
+                        foreach (DataGridViewRow row in form.Grid.Rows)
                         {
-                            result.Tables[0].ImportRow(((DataRowView)row.DataBoundItem).Row);
+                            if (row.Selected)
+                            {
+                                result.Tables[0].ImportRow(((DataRowView)row.DataBoundItem).Row);
+                            }
                         }
                     }
                 }

@@ -17,13 +17,18 @@ namespace Tests
     /// </summary>
     public sealed class Screen : IDisposable
     {
-        public readonly string DataFile = Path.GetTempFileName();
+        public readonly string DataFile;
         public readonly Transaction Trans;
         public readonly ScheduleForm Form;
 
-        public Screen(object launchFormOpts = null, string refusedUser = null)
+        /// <summary>Opens the screen on a new copy of the seed, or on the data file given.</summary>
+        public Screen(object launchFormOpts = null, string refusedUser = null, string dataFile = null)
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerData.xml"), DataFile, true);
+            DataFile = dataFile ?? Path.GetTempFileName();
+            if (dataFile == null)
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerData.xml"), DataFile, true);
+            }
             if (refusedUser != null)
             {
                 File.WriteAllText(DataFile, File.ReadAllText(DataFile).Replace("<UserID>guest</UserID>", "<UserID>" + refusedUser + "</UserID>"));
