@@ -56,7 +56,7 @@ namespace Erp.Adapters
         public void SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             int taskNum = AppServer.SubmitToAgent(Parameters, agentID, agentSchedNum, agentTaskNum);
-            trans.ShowStatus("Submitted to " + agentID + " as task " + taskNum + " of schedule " + agentSchedNum + ".");
+            trans.ShowStatus("Agent task " + taskNum + " of schedule " + agentSchedNum + " submitted.");
         }
 
         public void GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
@@ -74,7 +74,7 @@ namespace Erp.Adapters
         public void SaveProcessTask()
         {
             DataRow task = AppServer.SaveProcessTask(Parameters, ProcessID);
-            trans.ShowStatus("Process task " + task["TaskNum"] + " saved for " + task["ProcessCompany"] + " " + task["ProcessSystemCode"] + " " + task["ProcessID"] + ".");
+            trans.ShowStatus("Process task " + task["ProcessCompany"] + " " + task["ProcessSystemCode"] + " " + task["ProcessID"] + " " + task["TaskNum"] + " saved.");
         }
 
         public bool SaveDefaults()

@@ -411,6 +411,13 @@ namespace Ice.Lib.Framework
             }
         }
 
+        // A click gives the grid the focus, so that its keys reach it.
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Delete && e.Modifiers == Keys.None && SelectedRows.Count > 0)

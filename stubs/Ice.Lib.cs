@@ -131,11 +131,11 @@ namespace Ice.UI.FormFunctions
                     if (form.ShowDialog(trans.EpiBaseForm) == DialogResult.OK)
                     {
                         // In the order of the list, not of the picking.
-                        foreach (DataGridViewRow row in form.Grid.Rows)
+                        foreach (ListViewItem item in form.List.Items)
                         {
-                            if (row.Selected)
+                            if (item.Selected)
                             {
-                                result.Tables[0].ImportRow(((DataRowView)row.DataBoundItem).Row);
+                                result.Tables[0].ImportRow((DataRow)item.Tag);
                             }
                         }
                     }
@@ -152,26 +152,36 @@ namespace Ice.UI.FormFunctions
             return result;
         }
 
-        /// <summary>The search dialog: the rows in a grid, OK and Cancel.</summary>
+        /// <summary>The search dialog: the rows in a list, OK and Cancel.</summary>
         private class SearchForm : Form
         {
-            internal readonly DataGridView Grid = new DataGridView();
+            internal readonly ListView List = new ListView();
 
             internal SearchForm(DataTable table, bool multiSelect)
             {
                 Text = "Search";
-                Grid.Dock = DockStyle.Fill;
-                Grid.ReadOnly = true;
-                Grid.AllowUserToAddRows = false;
-                Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                Grid.MultiSelect = multiSelect;
-                Grid.DataSource = table;
+                Size = new System.Drawing.Size(420, 300);
+                List.Dock = DockStyle.Fill;
+                List.View = View.Details;
+                List.FullRowSelect = true;
+                List.HideSelection = false;
+                List.MultiSelect = multiSelect;
+                foreach (DataColumn column in table.Columns)
+                {
+                    List.Columns.Add(column.ColumnName, 120);
+                }
+                foreach (DataRow row in table.Rows)
+                {
+                    ListViewItem item = new ListViewItem(Array.ConvertAll(row.ItemArray, value => value.ToString()));
+                    item.Tag = row;
+                    List.Items.Add(item);
+                }
                 Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Name = "OK" };
                 Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Name = "Cancel" };
                 FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
                 buttons.Controls.Add(cancel);
                 buttons.Controls.Add(ok);
-                Controls.Add(Grid);
+                Controls.Add(List);
                 Controls.Add(buttons);
                 AcceptButton = ok;
                 CancelButton = cancel;

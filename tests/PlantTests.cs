@@ -11,11 +11,10 @@ namespace Tests
         {
             Screen.OnDialog(dialog =>
             {
-                DataGridView grid = dialog.Controls.OfType<DataGridView>().Single();
-                grid.ClearSelection();
+                ListView list = dialog.Controls.OfType<ListView>().Single();
                 foreach (int row in rows)
                 {
-                    grid.Rows[row].Selected = true;
+                    list.Items[row].Selected = true;
                 }
                 dialog.Controls.Find(rows.Length > 0 ? "OK" : "Cancel", true).OfType<Button>().Single().PerformClick();
             });
