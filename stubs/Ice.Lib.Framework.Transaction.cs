@@ -14,7 +14,7 @@ namespace Ice.Lib.Framework
     {
     }
 
-    public enum TransactionEvent { None, GetNewRecord, Form }
+    public enum TransactionEvent { GetNewRecord, Form }
 
     public abstract class EpiTransaction : IEpiTransaction
     {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
 {
-    public enum DockedLocation { DockedLeft, DockedRight, DockedTop, DockedBottom }
+    public enum DockedLocation { DockedLeft, DockedBottom }
     public enum ChildPaneStyle { TabGroup }
     public enum Location { Top, Bottom }
 

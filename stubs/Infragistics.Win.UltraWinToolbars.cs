@@ -159,7 +159,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public string Key { get; }
-        public string Text { get; set; }
         public int DockedColumn { get; set; }
         public int DockedRow { get; set; }
         public Size FloatingSize { get; set; }

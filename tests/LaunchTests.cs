@@ -25,6 +25,10 @@ namespace Tests
                     Assert.Equal("Weekly", screen.Get<ComboBox>("cboSchedule").Text);
                     Assert.False(screen.Get<ComboBox>("cboSchedule").Enabled);
                     Assert.Equal(new[] { "P1", "P3" }, screen.Plants.Rows.Cast<System.Data.DataRow>().Select(row => row["Plant"]));
+
+                    screen.Type(screen.Get<TextBox>("txtLogFile"), "changed.log");
+                    screen.Click("GenerateTool");
+                    Assert.Equal("changed.log", screen.Server("AgentTask").Rows.Cast<System.Data.DataRow>().Single()["LogFile"]);
                 }
             }
         }

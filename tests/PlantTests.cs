@@ -64,6 +64,11 @@ namespace Tests
                 Assert.Equal(new[] { "P1", "P3" }, GridPlants(screen));
                 Assert.Equal(2, screen.Plants.Rows.Count);
                 Assert.Equal("SomeSelected", screen.Get<TextBox>("txtPlantfilter").Text);
+
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                object[] ctrlDel = { new Message(), Keys.Control | Keys.Delete };
+                typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen.Form, ctrlDel);
+                Assert.Equal(new[] { "P3" }, GridPlants(screen));
             }
         }
     }
