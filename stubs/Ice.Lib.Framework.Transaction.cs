@@ -45,9 +45,11 @@ namespace Ice.Lib.Framework
 
         protected abstract void OnButtonClick(string EpiBinding);
 
+        /// <summary>Readies the transaction for a load: the views of an earlier load are forgotten.</summary>
         protected void PreTransactionLoad(EpiTransaction trans)
         {
-            // The host readies its own services for the transaction here; none are needed here.
+            trans.EpiDataViews.Clear();
+            trans.boundControls.Clear();
         }
 
         protected void setTableKey(DataTable table, string keyColumns)
