@@ -275,6 +275,10 @@ namespace Erp.Adapters
         {
             DataTable table = new SchedulingProcessDataSet().SchedulingProcess.Clone();
             table.TableName = tableName;
+            // Last Run is the server's record of the latest run, not a parameter: it is neither stored nor copied back.
+            table.Columns.Remove("LastRunDate");
+            table.Columns.Remove("LastRunTime");
+            table.Columns.Remove("LastRunUserID");
             data.Tables.Add(table);
             return table;
         }

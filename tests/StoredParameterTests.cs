@@ -24,6 +24,7 @@ namespace Tests
                 screen.Type(screen.Get<TextBox>("txtLogFile"), "mine.log");
                 screen.Get<CheckBox>("chkWhatIfScheduleOnly").Checked = true;
                 screen.Click("DefSaveTool");
+                screen.Click("GenerateTool");
 
                 screen.Click("ClearTool");
                 Assert.Empty(GridPlants(screen));
@@ -34,6 +35,7 @@ namespace Tests
                 Assert.Equal(new[] { "P1", "P2" }, GridPlants(screen));
                 Assert.Equal("mine.log", screen.Get<TextBox>("txtLogFile").Text);
                 Assert.True(screen.Get<CheckBox>("chkWhatIfScheduleOnly").Checked);
+                Assert.Equal(Environment.UserName, screen.Get<TextBox>("txtUserID").Text);
 
                 screen.Click("DefRemoveTool");
                 screen.Click("ClearTool");
