@@ -129,9 +129,14 @@ namespace Ice.Lib.Framework
         }
     }
 
-    /// <summary>A date typed as text; Value is the date, or DBNull when the text is empty.</summary>
+    /// <summary>
+    /// A date typed as text; Value is the date, or DBNull when the text is empty. Text that is no
+    /// date leaves Value as it was, and on leaving the box the text shows Value again.
+    /// </summary>
     public class EpiDateTimeEditor : TextBox, ISupportInitialize, IEpiBound
     {
+        private object typedValue = DBNull.Value;
+
         public Appearance Appearance { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.AutoFillDate AutoFillDate { get; set; }
         public string DBColumn { get; set; }
@@ -144,7 +149,7 @@ namespace Ice.Lib.Framework
 
         public object Value
         {
-            get { return Text.Trim().Length == 0 ? DBNull.Value : Parse(Text.Trim()); }
+            get { return typedValue; }
             set { Text = value == null || value == DBNull.Value ? "" : Format(value); }
         }
 
@@ -161,7 +166,21 @@ namespace Ice.Lib.Framework
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            try
+            {
+                typedValue = Text.Trim().Length == 0 ? DBNull.Value : Parse(Text.Trim());
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                return;
+            }
             ValueChanged?.Invoke(this, e);
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            Value = typedValue;
+            base.OnValidated(e);
         }
 
         void ISupportInitialize.BeginInit()
@@ -203,22 +222,23 @@ namespace Ice.Lib.Framework
         }
     }
 
-    public class EpiNumericEditor : NumericUpDown, IEpiBound
+    /// <summary>A whole number typed as text; Value is the number, or DBNull when the text is empty.</summary>
+    public class EpiNumericEditor : EpiDateTimeEditor
     {
-        public EpiNumericEditor()
-        {
-            Maximum = int.MaxValue;
-        }
-
         public bool AlwaysInEditMode { get; set; }
-        public Appearance Appearance { get; set; }
-        public string DBColumn { get; set; }
-        public string EpiBinding { get; set; }
-        public string EpiGuid { get; set; }
-        public string EpiLabel { get; set; }
         public string MaskInput { get; set; }
         public bool Nullable { get; set; }
         public char PromptChar { get; set; }
+
+        protected override string Format(object value)
+        {
+            return Convert.ToInt32(value).ToString(CultureInfo.CurrentCulture);
+        }
+
+        protected override object Parse(string text)
+        {
+            return int.Parse(text, NumberStyles.Integer, CultureInfo.CurrentCulture);
+        }
     }
 
     /// <summary>A drop-down list; Value is the selected item's ValueMember.</summary>

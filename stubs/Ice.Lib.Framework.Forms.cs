@@ -147,6 +147,15 @@ namespace Ice.Lib.Framework
                 case "ExitTool":
                     Close();
                     break;
+                case "CutTool":
+                    (focused as TextBoxBase)?.Cut();
+                    break;
+                case "CopyTool":
+                    (focused as TextBoxBase)?.Copy();
+                    break;
+                case "PasteTool":
+                    (focused as TextBoxBase)?.Paste();
+                    break;
                 default:
                     OnClickMiscTool(key);
                     break;

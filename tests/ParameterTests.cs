@@ -20,7 +20,7 @@ namespace Tests
                 startDate.CboTokenDate.Text = "Tomorrow";
                 screen.Type(startDate.Controls.OfType<EpiDateTimeEditor>().Single(), new DateTime(2027, 1, 15).ToString("d"));
                 screen.Type(screen.Get<EpiTimeEditor>("dteStartTime"), new DateTime(2027, 1, 1, 8, 30, 0).ToString("t"));
-                screen.Get<NumericUpDown>("numNumberOfSchedulers").Value = 3;
+                screen.Type(screen.Get<EpiNumericEditor>("numNumberOfSchedulers"), "3");
                 screen.Get<CheckBox>("chkFiniteLoad").Checked = false;
                 screen.Get<CheckBox>("chkIgnoreMaterials").Checked = true;
                 screen.Get<CheckBox>("chkWhatIfScheduleOnly").Checked = true;
