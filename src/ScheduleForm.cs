@@ -771,7 +771,10 @@ namespace Erp.UI.Proc.SchedulingProcess
             {
                 trans.Delete();
             }
-            catch{}
+            catch (Exception ex)
+            {
+                Ice.Lib.Exceptions.ExceptionBox.Show(ex);
+            }
         }
 
         protected override void OnClickClear()
@@ -788,7 +791,10 @@ namespace Erp.UI.Proc.SchedulingProcess
                     trans.loadParms();
                 }
             }
-            catch{}
+            catch (Exception ex)
+            {
+                Ice.Lib.Exceptions.ExceptionBox.Show(ex);
+            }
         }
 
 
