@@ -147,18 +147,18 @@ namespace Erp.UI.Proc.SchedulingProcess
             adapter.RunDirect();
         }
 
-        protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             // Same ordering as adapterRunDirect: plants are written into the parameters before
             // submitting.
             this.preSubmit();
-            adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
 
         }
 
-        protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             // Agent parameters replace the row, so the plant grid is rebuilt from the retrieved
             // Plant list.
             if (this.ReportParmsView.dataView.Count > 0)
