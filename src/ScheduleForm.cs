@@ -120,7 +120,7 @@ namespace Erp.UI.Proc.SchedulingProcess
             Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel2 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
             Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel3 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
             Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel4 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
-            Infragistics.Win.UltraWinToolbars.UltraToolbar ScheduleForm_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbar("MainMenu");
+            Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar1 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("MainMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool FileMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FileMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool EditMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("EditMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool ViewMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
@@ -128,14 +128,14 @@ namespace Erp.UI.Proc.SchedulingProcess
             Infragistics.Win.UltraWinToolbars.PopupMenuTool ToolsMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ToolsMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool ActionsMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ActionsMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool HelpMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("HelpMenu");
-            Infragistics.Win.UltraWinToolbars.UltraToolbar ScheduleForm_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Standard Tools");
+            Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar2 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Standard Tools");
             Infragistics.Win.UltraWinToolbars.ButtonTool PrintTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool PrintPreviewTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool GenerateTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("GenerateTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool CutTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("CutTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool CopyTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool PasteTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
-            Infragistics.Win.UltraWinToolbars.UltraToolbar ScheduleForm_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Navigation Toolbar");
+            Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar3 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Navigation Toolbar");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool FileMenu1 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FileMenu");
             Infragistics.Win.UltraWinToolbars.ButtonTool PrintTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool PrintPreviewTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
@@ -278,9 +278,9 @@ namespace Erp.UI.Proc.SchedulingProcess
             this.baseToolbarsManager.DockWithinContainer = this;
             this.baseToolbarsManager.DockWithinContainerBaseType = typeof(Ice.Lib.Framework.EpiBaseForm);
             this.baseToolbarsManager.ShowFullMenusDelay = 500;
-            ScheduleForm_Toolbars_Dock_Area_Top.DockedColumn = 0;
-            ScheduleForm_Toolbars_Dock_Area_Top.DockedRow = 0;
-            ScheduleForm_Toolbars_Dock_Area_Top.NonInheritedTools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            ultraToolbar1.DockedColumn = 0;
+            ultraToolbar1.DockedRow = 0;
+            ultraToolbar1.NonInheritedTools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             FileMenu,
             EditMenu,
             ViewMenu,
@@ -288,30 +288,30 @@ namespace Erp.UI.Proc.SchedulingProcess
             ToolsMenu,
             ActionsMenu,
             HelpMenu});
-            ScheduleForm_Toolbars_Dock_Area_Top.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
-            resources.ApplyResources(ScheduleForm_Toolbars_Dock_Area_Top, "ultraToolbar1");
-            ScheduleForm_Toolbars_Dock_Area_Left.DockedColumn = 0;
-            ScheduleForm_Toolbars_Dock_Area_Left.DockedRow = 1;
-            ScheduleForm_Toolbars_Dock_Area_Left.FloatingSize = new System.Drawing.Size(210, 22);
+            ultraToolbar1.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
+            resources.ApplyResources(ultraToolbar1, "ultraToolbar1");
+            ultraToolbar2.DockedColumn = 0;
+            ultraToolbar2.DockedRow = 1;
+            ultraToolbar2.FloatingSize = new System.Drawing.Size(210, 22);
             PrintTool.InstanceProps.IsFirstInGroup = true;
             CutTool.InstanceProps.IsFirstInGroup = true;
-            ScheduleForm_Toolbars_Dock_Area_Left.NonInheritedTools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            ultraToolbar2.NonInheritedTools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             PrintTool,
             PrintPreviewTool,
             GenerateTool,
             CutTool,
             CopyTool,
             PasteTool});
-            ScheduleForm_Toolbars_Dock_Area_Left.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
-            resources.ApplyResources(ScheduleForm_Toolbars_Dock_Area_Left, "ultraToolbar2");
-            ScheduleForm_Toolbars_Dock_Area_Right.DockedColumn = 1;
-            ScheduleForm_Toolbars_Dock_Area_Right.DockedRow = 1;
-            ScheduleForm_Toolbars_Dock_Area_Right.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
-            resources.ApplyResources(ScheduleForm_Toolbars_Dock_Area_Right, "ultraToolbar3");
+            ultraToolbar2.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
+            resources.ApplyResources(ultraToolbar2, "ultraToolbar2");
+            ultraToolbar3.DockedColumn = 1;
+            ultraToolbar3.DockedRow = 1;
+            ultraToolbar3.Settings.AllowCustomize = Infragistics.Win.DefaultableBoolean.False;
+            resources.ApplyResources(ultraToolbar3, "ultraToolbar3");
             this.baseToolbarsManager.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
-            ScheduleForm_Toolbars_Dock_Area_Top,
-            ScheduleForm_Toolbars_Dock_Area_Left,
-            ScheduleForm_Toolbars_Dock_Area_Right});
+            ultraToolbar1,
+            ultraToolbar2,
+            ultraToolbar3});
             FileMenu1.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.None;
             resources.ApplyResources(FileMenu1.SharedPropsInternal, "popupMenuTool7.SharedPropsInternal");
             FileMenu1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
