@@ -55,7 +55,7 @@ namespace Erp.UI.Proc.SchedulingProcess
 		}
 
 		
-		public ScheduleForm(Ice.Lib.Framework.EpiTransaction iTrans):base((Ice.Lib.Framework.IEpiTransaction) iTrans)
+		public ScheduleForm(Ice.Lib.Framework.EpiTransaction iTrans):base(iTrans)
 		{
 			InitializeComponent();
 
@@ -711,11 +711,9 @@ namespace Erp.UI.Proc.SchedulingProcess
             // the grid's EpiBinding; an empty binding creates nothing.
             e.Cancel = true;
 
-            string epiBinding = "";
-
             trans.SetCurrentEvent(TransactionEvent.GetNewRecord);//Setting current event to GetNewRecord
 
-            epiBinding = ((Ice.Lib.Framework.EpiUltraGrid)sender).EpiBinding;
+            string epiBinding = ((Ice.Lib.Framework.EpiUltraGrid)sender).EpiBinding;
 
             if (epiBinding.Length > 0)
             {
@@ -810,7 +808,7 @@ namespace Erp.UI.Proc.SchedulingProcess
             string dateTokens = trans.GetTokenList("date");
             // The start-date token combo is filled from the "date" token list and backed by
             // dtTokenDate, which must exist before this runs.
-            FormFunctions.ComboFillDescrp((string)dateTokens, dtTokenDate, mainPanel1.detailPanel1.dteStartDate.CboTokenDate, true);
+            FormFunctions.ComboFillDescrp(dateTokens, dtTokenDate, mainPanel1.detailPanel1.dteStartDate.CboTokenDate, true);
 
             // adjust the display to the current parameters
             trans.ReportParmsView.Notify(new EpiNotifyArgs(this, trans.ReportParmsView.Row, trans.ReportParmsView.Column));

@@ -186,8 +186,7 @@ namespace Erp.UI.Proc.SchedulingProcess
         /// </summary>
         private void preSubmit()
         {
-            string lListPlant = "";
-            lListPlant = Ice.Lib.Report.EpiReportFunctions.CreateList(dsPlantList.PlantList, "Plant");
+            string lListPlant = Ice.Lib.Report.EpiReportFunctions.CreateList(dsPlantList.PlantList, "Plant");
             TranBeginEdit();
             ReportParmsView.dataView[ReportParmsView.Row]["Plant"] = lListPlant;
             TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
@@ -199,8 +198,8 @@ namespace Erp.UI.Proc.SchedulingProcess
         /// </summary>
         public bool allRecordsSelected()
         {
-            Erp.BO.PlantListDataSet table = new Erp.BO.PlantListDataSet();
-            bool morePages = default(bool);
+            Erp.BO.PlantListDataSet table;
+            bool morePages;
             bool allRecord = false;
             Ice.Lib.Searches.SearchOptions options = new Ice.Lib.Searches.SearchOptions(SearchMode.Filtered);
             options.PageSize = 0;
@@ -296,14 +295,10 @@ namespace Erp.UI.Proc.SchedulingProcess
 
         protected override bool adapterGetNewParameters()
         {
-            bool retVal = true;
-
-
             // Clears the plant list so a new parameter set does not carry plants from the previous
             // one.
             clearFilters();
-            retVal = adapter.GetNewParameters();
-            return retVal;
+            return adapter.GetNewParameters();
 
         }
 
@@ -381,8 +376,7 @@ namespace Erp.UI.Proc.SchedulingProcess
 
         protected override bool adapterGetDefaults()
         {
-            bool retValue = false;
-            retValue = adapter.GetDefaults();
+            bool retValue = adapter.GetDefaults();
             // Loaded defaults replace the row, so the plant list is rebuilt and the view notified
             // to show the new values.
             if (this.ReportParmsView.dataView.Count > 0)
